@@ -1,0 +1,4 @@
+/// <summary>
+/// Takes no arguments; OnAsynStartLoad receives one as its continuation.
+/// </summary>
+public delegate void OnActionCallback();

@@ -1,0 +1,16 @@
+public enum TRACK_TYPE_ENUM
+{
+	/// <summary>
+	/// NONE is 0 and the default; TYPE_CAMERA is 9.
+	/// </summary>
+	NONE,
+	TYPE_TRACK,
+	TYPE_CONTINUOUSTRACK,
+	TYPE_REPEATINGCROSSBOW,
+	TYPE_FOLLOWMOVE,
+	TYPE_FORWARD,
+	TYPE_LINK,
+	TYPE_CURVE,
+	TYPE_SHADOW,
+	TYPE_CAMERA
+}
