@@ -23,7 +23,7 @@ public enum NpcType
 	KingNPC,
 	GatherPoint,
 	/// <summary>
-	/// TransformStone is 207, so OnceCannonCarrier is 210; GatherPoint ends the earlier run at 204.
+	/// TransformStone is 207, so OnceCannonCarrier is 211; GatherPoint ends the earlier run at 204.
 	/// </summary>
 	TransformStone = 207,
 	FlyPointNPC,

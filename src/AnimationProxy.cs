@@ -1,0 +1,6 @@
+/// <summary>
+/// The animation that OnAnimationPlayCallBack reports on.
+/// </summary>
+public class AnimationProxy
+{
+}
