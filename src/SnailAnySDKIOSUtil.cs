@@ -143,21 +143,39 @@ public class SnailAnySDKIOSUtil : MonoBehaviour
 	/// </summary>
 	[DllImport("__Internal")] public static extern void callAnysdkToSaveUserInfo(string account, string aid, string serverid, string gameid);
 	/// <summary>
+	/// Set by the game: each callback below hands it its MethodDefine.IOS_ANYSDK_* name and the
+	/// string the native side sent. While it is null an answer is dropped.
+	/// </summary>
+	public static PlatformHandleDelegate platformHandleDelegate;
+
+	/// <summary>
+	/// Hands a native answer on to platformHandleDelegate, if the game has set one.
+	/// </summary>
+	static void HandOn(string method, string str)
+	{
+		if (platformHandleDelegate != null)
+			platformHandleDelegate(method, str);
+	}
+
+	/// <summary>
 	/// Callback targets are found by exact method name. Each must stay public, take a single string
 	/// argument, and keep its name as the native side sends it.
 	/// </summary>
 	public void InitCallBack(String str)
 	{
+		HandOn(MethodDefine.IOS_ANYSDK_INIT, str);
 	}
 
 
 	public void LoginCallBack(String str)
 	{
+		HandOn(MethodDefine.IOS_ANYSDK_LOGIN, str);
 	}
 
 
 	public void LoginOutCallBack(String str)
 	{
+		HandOn(MethodDefine.IOS_ANYSDK_LOGOUT, str);
 	}
 
 	/// <summary>
@@ -166,18 +184,22 @@ public class SnailAnySDKIOSUtil : MonoBehaviour
 	/// </summary>
 	public void LoginCancelCallBacK(String str)
 	{
+		HandOn(MethodDefine.IOS_ANYSDK_LOGCANCEL, str);
 	}
 
 	public void CreateOrderCallBack(String str)
 	{
+		HandOn(MethodDefine.IOS_ANYSDK_CREATEORDER, str);
 	}
 
 	public void IAPProductInfoCallBack(String str)
 	{
+		HandOn(MethodDefine.IOS_ANYSDK_IAPPRODUCTINFO, str);
 	}
 
 	public void DoPayCallBack(String str)
 	{
+		HandOn(MethodDefine.IOS_ANYSDK_DOPAY, str);
 	}
 
 }
