@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// Every value here is a name the native side matches as an exact, case-sensitive string. If a
 /// value changes on only one side, the call or callback no longer connects, so keep the spelling as

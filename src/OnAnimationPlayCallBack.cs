@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// Handlers may receive an empty args array when no extra values are passed.
 /// </summary>

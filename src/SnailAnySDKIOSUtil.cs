@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Runtime.InteropServices;
 using System;
-using System.Security.Cryptography;
 
 /// <summary>
 /// A MonoBehaviour, so the native side can reach the public single-string methods at the bottom by
